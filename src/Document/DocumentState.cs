@@ -20,4 +20,14 @@ namespace Jalmevo.CryptoArm.Document
     
     
     public delegate void PropertyChangedEventHandler(ActionDocument sender, PropertyChangedEventArgs args);
+
+    public class PropertyChangedEventArgs
+    {
+        public PropertyChangedEventArgs(string propertyName)
+        {
+            PropertyName = propertyName;
+        }
+
+        public string PropertyName { get; }
+    }
 }

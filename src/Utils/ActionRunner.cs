@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Jalmevo.CryptoArm.Document.ActionResults;
 
 namespace Jalmevo.CryptoArm.Utils
 {
@@ -6,4 +7,14 @@ namespace Jalmevo.CryptoArm.Utils
     /// The runner reports completion through its args alone, with no sender argument.
     /// </summary>
     public delegate void ActionRunnerCompleteEventHandler(ActionRunnerCompleteEventArgs args);
+
+    public class ActionRunnerCompleteEventArgs
+    {
+        public ActionRunnerCompleteEventArgs(IActionResult result)
+        {
+            Result = result;
+        }
+
+        public IActionResult Result { get; }
+    }
 }

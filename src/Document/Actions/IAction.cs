@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Jalmevo.CryptoArm.Document.ActionResults;
 
 namespace Jalmevo.CryptoArm.Document.Actions
 {
@@ -6,4 +7,17 @@ namespace Jalmevo.CryptoArm.Document.Actions
     /// The single args parameter carries everything about the finished action; there is no sender.
     /// </summary>
     public delegate void ActionCompleteEventHandler(ActionCompleteEventArgs args);
+
+    public class ActionCompleteEventArgs
+    {
+        public ActionCompleteEventArgs(ActionDocument document, IActionResult result)
+        {
+            Document = document;
+            Result = result;
+        }
+
+        public ActionDocument Document { get; }
+
+        public IActionResult Result { get; }
+    }
 }
