@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using Jalmevo.CryptoArm.Document.ActionResults;
 
 namespace Jalmevo.CryptoArm.Document.Actions
